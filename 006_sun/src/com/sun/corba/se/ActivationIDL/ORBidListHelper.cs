@@ -1,0 +1,66 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+	public abstract partial class ORBidListHelper
+	{
+		internal static string _id;
+
+		public static void write(org.omg.CORBA.portable.OutputStream @out, string[] that)
+		{
+			@out.write_long(that.Length);
+			for (int _o1 = 0; _o1 < that.Length; ++_o1)
+			{
+				com.sun.corba.se.ActivationIDL.ORBidHelper.write(@out, that[_o1]);
+			}
+		}
+
+		public static string[] read(org.omg.CORBA.portable.InputStream @in)
+		{
+			string[] value = null;
+			int _len0 = @in.read_long();
+			value = new string[_len0];
+			for (int _o1 = 0; _o1 < value.Length; ++_o1)
+			{
+				value[_o1] = com.sun.corba.se.ActivationIDL.ORBidHelper.read(@in);
+			}
+			return value;
+		}
+
+
+
+		public static string id()
+		{
+			return _id;
+		} // id
+
+		public static org.omg.CORBA.TypeCode type()
+		{
+			if (__typeCode == null)
+			{
+				lock (typeCodeSync)
+				{
+					if (__typeCode == null)
+					{
+						__typeCode = org.omg.CORBA.ORB.init().create_sequence_tc(0, org.omg.CORBA.ORB.init().create_string_tc(0));
+						__typeCode = org.omg.CORBA.ORB.init().create_alias_tc(com.sun.corba.se.ActivationIDL.ORBidListHelper.id(), "ORBidList", __typeCode);
+					}
+				}
+			}
+			return __typeCode;
+		} // type
+
+
+		public static string[] extract(org.omg.CORBA.Any a)
+		{
+			org.omg.CORBA.portable.InputStream @in = a.create_input_stream();
+			return com.sun.corba.se.ActivationIDL.ORBidListHelper.read(@in);
+		}
+
+		public static void insert(org.omg.CORBA.Any a, string[] that)
+		{
+			org.omg.CORBA.portable.OutputStream @out = a.create_output_stream();
+			a.type(type());
+			write(@out, that);
+			a.read_value(@out.create_input_stream(), type());
+		}
+	}
+}

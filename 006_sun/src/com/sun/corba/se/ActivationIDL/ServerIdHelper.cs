@@ -1,0 +1,54 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+	public abstract partial class ServerIdHelper
+	{
+		internal static string _id;
+
+		public static void write(org.omg.CORBA.portable.OutputStream @out, int that)
+		{
+			@out.write_long(that);
+		}
+
+		public static int read(org.omg.CORBA.portable.InputStream @in)
+		{
+			int that = 0;
+			that = @in.read_long();
+			return that;
+		}
+
+		public static string id()
+		{
+			return _id;
+		} // id
+
+		public static org.omg.CORBA.TypeCode type()
+		{
+			if (__typeCode == null)
+			{
+				lock (typeCodeSync)
+				{
+					if (__typeCode == null)
+					{
+						__typeCode = org.omg.CORBA.ORB.init().create_alias_tc(com.sun.corba.se.ActivationIDL.ServerIdHelper.id(), "ServerId", org.omg.CORBA.ORB.init().get_primitive_tc(org.omg.CORBA.TCKind.tk_long));
+					}
+				}
+			}
+			return __typeCode;
+		} // type
+
+		public static int extract(org.omg.CORBA.Any a)
+		{
+			org.omg.CORBA.portable.InputStream @in = a.create_input_stream();
+			return com.sun.corba.se.ActivationIDL.ServerIdHelper.read(@in);
+		}
+
+		public static void insert(org.omg.CORBA.Any a, int that)
+		{
+			org.omg.CORBA.portable.OutputStream @out = a.create_output_stream();
+			a.type(type());
+			write(@out, that);
+			a.read_value(@out.create_input_stream(), type());
+		}
+
+	}
+}

@@ -1,0 +1,72 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+	public abstract partial class ServerManagerHelper
+	{
+		internal static string _id = "IDL:activation/ServerManager:1.0";
+
+		internal static java.lang.Class _lookup_class(string s)
+		{
+			try
+			{
+				return java.lang.Class.forName(s, true, clazz.getClassLoader());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw (java.lang.NoClassDefFoundError)new java.lang.NoClassDefFoundError().initCause(ex);
+			}
+		}
+		public static com.sun.corba.se.ActivationIDL.ServerManager narrow(org.omg.CORBA.Object obj)
+		{
+			if (obj == null)
+				return null;
+			else if (obj is com.sun.corba.se.ActivationIDL.ServerManager)
+				return (com.sun.corba.se.ActivationIDL.ServerManager)obj;
+			else if (!obj._is_a(id()))
+				throw new org.omg.CORBA.BAD_PARAM();
+
+			org.omg.CORBA.portable.Delegate @delegate = ((org.omg.CORBA.portable.ObjectImpl)obj)._get_delegate();
+			com.sun.corba.se.ActivationIDL._ServerManagerStub stub = new com.sun.corba.se.ActivationIDL._ServerManagerStub();
+			((org.omg.CORBA.portable.ObjectImpl)stub)._set_delegate(@delegate);
+			return stub;
+		}
+
+		public static void write(org.omg.CORBA.portable.OutputStream @out, com.sun.corba.se.ActivationIDL.ServerManager that)
+		{
+			@out.write_Object(that);
+		}
+		public static com.sun.corba.se.ActivationIDL.ServerManager read(org.omg.CORBA.portable.InputStream @in)
+		{
+			return com.sun.corba.se.ActivationIDL.ServerManagerHelper.narrow(@in.read_Object(_ServerManagerStub.__class));
+		}
+		public static string id()
+		{
+			return _id;
+		}
+		public static org.omg.CORBA.TypeCode type()
+		{
+			if (__typeCode == null)
+			{
+				lock (typeCodeSync)
+				{
+					if (__typeCode == null)
+					{
+						__typeCode = org.omg.CORBA.ORB.init().create_interface_tc(com.sun.corba.se.ActivationIDL.ServerManagerHelper.id(), "ServerManager");
+					}
+				}
+			}
+			return __typeCode;
+		}
+		public static com.sun.corba.se.ActivationIDL.ServerManager extract(org.omg.CORBA.Any a)
+		{
+			org.omg.CORBA.portable.InputStream @in = a.create_input_stream();
+			return com.sun.corba.se.ActivationIDL.ServerManagerHelper.read(@in);
+		}
+		public static void insert(org.omg.CORBA.Any a, com.sun.corba.se.ActivationIDL.ServerManager that)
+		{
+			org.omg.CORBA.portable.OutputStream @out = a.create_output_stream();
+			a.type(type());
+			write(@out, that);
+			a.read_value(@out.create_input_stream(), type());
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.sun.java.swing.plaf.windows
+{
+    public class WindowsCheckBoxMenuItemUI : javax.swing.plaf.basic.BasicCheckBoxMenuItemUI
+    {
+        public WindowsCheckBoxMenuItemUI() { }
+    }
+}

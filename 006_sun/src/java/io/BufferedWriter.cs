@@ -1,0 +1,51 @@
+using java.lang;
+
+namespace java.io
+{
+	public class BufferedWriter : java.io.Writer
+	{
+		public override void close ()
+		{
+		}
+
+
+		public override void flush ()
+		{
+		}
+
+
+		public override void newLine ()
+		{
+		}
+
+
+		public override void write (string arg_0, int arg_1, int arg_2)
+		{
+		}
+
+
+		public override void write (char[] arg_0, int arg_1, int arg_2)
+		{
+		}
+
+
+		public override void write (int arg_0)
+		{
+		}
+
+
+		internal override void flushBuffer ()
+		{
+		}
+
+
+		public  BufferedWriter (java.io.Writer arg_0, int arg_1)
+		{
+		}
+
+
+		public  BufferedWriter (java.io.Writer arg_0)
+		{
+		}
+	}
+}

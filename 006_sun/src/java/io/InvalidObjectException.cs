@@ -1,0 +1,11 @@
+using java.lang;
+
+namespace java.io
+{
+	public class InvalidObjectException : java.io.ObjectStreamException
+	{
+		public  InvalidObjectException (string arg_0)
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace javax.net.ssl
+{
+    public class SSLException : java.io.IOException
+    {
+        public SSLException(string message) : base() { }
+    }
+}

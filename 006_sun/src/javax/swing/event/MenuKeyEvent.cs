@@ -1,0 +1,16 @@
+using java.awt.@event;
+
+namespace javax.swing.@event {
+    public class MenuKeyEvent : KeyEvent {
+        public override MenuSelectionManager getMenuSelectionManager() {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns null rather than an empty path.
+        /// </summary>
+        public override MenuElement[] getPath() {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+namespace org.omg.CORBA.portable
+{
+    public sealed class RemarshalException : java.lang.Exception
+    {
+        public RemarshalException() { }
+    }
+}

@@ -1,0 +1,9 @@
+namespace sun.java2d.loops {
+    internal class XorDrawRectANY : DrawRect {
+        /// <summary>
+        /// Draws nothing, and accepts zero or negative w and h without error.
+        /// </summary>
+        public override void DrawRect(SunGraphics2D sg2d, SurfaceData sData, int x, int y, int w, int h) {
+        }
+    }
+}
