@@ -59,9 +59,9 @@ namespace ASP {
             }
         }
 
-        protected global::Global_asax ApplicationInstance {
+        protected global::ASP.Global_asax ApplicationInstance {
             get {
-                return ((global::Global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.Global_asax)(this.Context.ApplicationInstance));
             }
         }
 

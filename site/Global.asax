@@ -1,0 +1,1 @@
+<%@ Application Inherits="ASP.Global_asax" %>

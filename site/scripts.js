@@ -1,0 +1,4 @@
+// The reports' Print button
+function Print() {
+	window.print();
+}
