@@ -259,7 +259,7 @@ namespace java.awt {
             protected override void flip(BufferCapabilities.FlipContents _p0) {
             }
             
-            protected override global::java.awt.Image getBackBuffer() {
+            internal override global::java.awt.Image getBackBuffer() {
                 return default(global::java.awt.Image);
             }
             

@@ -9,7 +9,7 @@ namespace java.awt {
     using global::java.util.concurrent;
     using global::java.util;
     
-    public class Dialog : Window {
+    public partial class Dialog : Window {
         
         private class KeepBlockingCondition {
             

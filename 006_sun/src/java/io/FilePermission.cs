@@ -4,7 +4,7 @@ using java.lang;
 namespace java.io
 {
 	[global::System.Serializable]
-	public sealed class FilePermission : java.security.Permission
+	public sealed partial class FilePermission : java.security.Permission
 	{
 		private class PrivilegedPathAction
 		{

@@ -2,7 +2,7 @@ using java.lang;
 
 namespace java.io
 {
-	public class FilterInputStream : java.io.InputStream
+	public partial class FilterInputStream : java.io.InputStream
 	{
 		public override bool markSupported ()
 		{

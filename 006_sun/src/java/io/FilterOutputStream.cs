@@ -2,7 +2,7 @@ using java.lang;
 
 namespace java.io
 {
-	public class FilterOutputStream : java.io.OutputStream
+	public partial class FilterOutputStream : java.io.OutputStream
 	{
 		public override void close ()
 		{

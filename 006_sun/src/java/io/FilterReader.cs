@@ -2,7 +2,7 @@ using java.lang;
 
 namespace java.io
 {
-	public abstract class FilterReader : java.io.Reader
+	public abstract partial class FilterReader : java.io.Reader
 	{
 		public override void close ()
 		{

@@ -5,7 +5,7 @@ using java.lang;
 namespace java.util
 {
 	[Serializable]
-	public class HashMap : AbstractMap
+	public partial class HashMap : AbstractMap
 	{
 		internal class Entry
 		{
@@ -83,7 +83,7 @@ namespace java.util
 			}
 		}
 
-		private abstract class HashIterator
+		private abstract partial class HashIterator
 		{
 			public virtual bool hasNext ()
 			{

@@ -4,7 +4,7 @@ using java.io;
 namespace java.util
 {
 	[Serializable]
-	public class IdentityHashMap : AbstractMap
+	public partial class IdentityHashMap : AbstractMap
 	{
 		private class EntryIterator : IdentityHashMap.IdentityHashMapIterator
 		{
@@ -86,7 +86,7 @@ namespace java.util
 			}
 		}
 
-		private abstract class IdentityHashMapIterator
+		private abstract partial class IdentityHashMapIterator
 		{
 			public virtual bool hasNext ()
 			{

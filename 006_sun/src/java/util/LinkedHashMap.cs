@@ -2,7 +2,7 @@ using java.util;
 
 namespace java.util
 {
-	public class LinkedHashMap : HashMap
+	public partial class LinkedHashMap : HashMap
 	{
 		internal class Entry : HashMap.Entry
 		{
@@ -35,7 +35,7 @@ namespace java.util
 			}
 		}
 
-		private abstract class LinkedHashIterator
+		private abstract partial class LinkedHashIterator
 		{
 			public virtual bool hasNext ()
 			{

@@ -4,7 +4,7 @@ namespace sun.java2d
 	/// valid starts false and isValid() always returns false, so code that skips invalid surfaces
 	/// skips every one.
 	/// </summary>
-	public abstract class SurfaceData : Transparency
+	public abstract partial class SurfaceData : global::java.awt.Transparency
 	{
 		internal object disposerReferent;
 

@@ -1,7 +1,7 @@
 using System;
 namespace java.awt.geom
 {
-    public abstract class Arc2D : RectangularShape
+    public abstract partial class Arc2D : RectangularShape
     {
         public class Double : Arc2D
         {

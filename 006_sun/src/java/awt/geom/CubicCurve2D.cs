@@ -1,7 +1,7 @@
 using System;
 namespace java.awt.geom
 {
-    public abstract class CubicCurve2D
+    public abstract partial class CubicCurve2D
     {
         public class Double : CubicCurve2D
         {

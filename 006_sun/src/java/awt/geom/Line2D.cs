@@ -1,7 +1,7 @@
 using System;
 namespace java.awt.geom
 {
-    public abstract class Line2D
+    public abstract partial class Line2D
     {
         public class Double : Line2D
         {

@@ -1,7 +1,7 @@
 using System;
 namespace java.awt.geom
 {
-    public abstract class Point2D
+    public abstract partial class Point2D
     {
         public class Double : Point2D
         {

@@ -1,7 +1,7 @@
 using System;
 namespace java.awt.geom
 {
-    public abstract class QuadCurve2D
+    public abstract partial class QuadCurve2D
     {
         public class Double : QuadCurve2D
         {

@@ -1,6 +1,6 @@
 namespace java.awt.image
 {
-	public class ImageFilter : ImageConsumer, Cloneable
+	public partial class ImageFilter : ImageConsumer, Cloneable
 	{
 		/// <summary>
 		/// Returns null rather than a copy, so code that uses the clone must handle null.

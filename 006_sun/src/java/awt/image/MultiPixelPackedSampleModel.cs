@@ -6,6 +6,7 @@ namespace java.awt.image
         {
             return default(int);
         }
+        public override int[] getSampleSize() { return default(int[]); }
         public override int getSampleSize(int arg0)
         {
             return default(int);

@@ -4,7 +4,7 @@ namespace java.awt.image
 	/// Every accessor returns 0 or null regardless of the protected fields, so results such as
 	/// getBounds() and getDataBuffer() must be null-checked.
 	/// </summary>
-	public class Raster
+	public partial class Raster
 	{
 		protected int numDataElements;
 		protected int numBands;

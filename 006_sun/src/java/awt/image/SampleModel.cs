@@ -4,7 +4,7 @@ namespace java.awt.image
 	/// Only the two getSampleSize members and getNumDataElements are abstract. The setters below
 	/// ignore their data and DataBuffer, and the getters return 0 or null.
 	/// </summary>
-	public abstract class SampleModel
+	public abstract partial class SampleModel
 	{
 		protected int dataType;
 		protected int numBands;

@@ -1,6 +1,6 @@
 namespace java.awt.image
 {
-    public class WritableRaster : global::java.awt.image.Raster
+    public partial class WritableRaster : global::java.awt.image.Raster
     {
         public override void setSamples(int arg0, int arg1, int arg2, int arg3, int arg4, double[] arg5)
         {

@@ -53,7 +53,7 @@ namespace javax.swing.tree
 				return default(int);
 			}
 
-			protected override bool getPathForRow(int arg_0, int arg_1, global::javax.swing.tree.FixedHeightLayoutCache.SearchInfo arg_2)
+			protected virtual bool getPathForRow(int arg_0, int arg_1, global::javax.swing.tree.FixedHeightLayoutCache.SearchInfo arg_2)
 			{
 				return default(bool);
 			}
@@ -70,7 +70,7 @@ namespace javax.swing.tree
 			{
 			}
 
-			protected override void addNode(global::javax.swing.tree.FixedHeightLayoutCache.FHTreeStateNode arg_0)
+			protected virtual void addNode(global::javax.swing.tree.FixedHeightLayoutCache.FHTreeStateNode arg_0)
 			{
 			}
 

@@ -71,11 +71,11 @@ namespace javax.swing.tree
 			{
 			}
 
-			public override void expand()
+			protected override void expand()
 			{
 			}
 
-			public override void makeVisible()
+			protected override void makeVisible()
 			{
 			}
 

@@ -8,7 +8,7 @@ namespace javax.xml.parsers {
 			internal override global::java.lang.ClassLoader getContextClassLoader() { return default(global::java.lang.ClassLoader);}
 		}
 		private class ConfigurationError : global::java.lang.Error {
-			internal override global::java.lang.Exception getException() { return default(global::java.lang.Exception);}
+			public override global::java.lang.Exception getException() { return default(global::java.lang.Exception);}
 			/// <summary>
 			/// The message and cause are not stored, so getException returns null.
 			/// </summary>

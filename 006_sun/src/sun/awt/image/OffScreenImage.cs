@@ -116,7 +116,7 @@ namespace sun.awt.image
 }
 namespace sun.awt.image
 {
-    public class PixelConverter
+    public partial class PixelConverter
     {
         public PixelConverter() { }
 
@@ -717,7 +717,7 @@ namespace sun.awt.image
 }
 namespace sun.awt.image
 {
-    public class SunWritableRaster : java.awt.image.WritableRaster
+    public partial class SunWritableRaster : java.awt.image.WritableRaster
     {
         public override void setSamples(int x, int y, int width, int height, int band, double[] samples)
         {
@@ -798,7 +798,7 @@ namespace sun.awt.image
 }
 namespace sun.awt.image
 {
-    public class URLImageSource : sun.awt.image.InputStreamImageSource
+    public partial class URLImageSource : sun.awt.image.InputStreamImageSource
     {
         public URLImageSource(java.net.URLConnection connection) { }
         public URLImageSource(java.net.URL url, java.net.URLConnection connection) { }

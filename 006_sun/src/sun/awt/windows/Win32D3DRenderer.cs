@@ -2,7 +2,7 @@ using java.awt;
 
 namespace sun.awt.windows
 {
-	public class Win32D3DRenderer : sun.awt.windows.Win32DDRenderer
+	public partial class Win32D3DRenderer : sun.awt.windows.Win32DDRenderer
 	{
 		public class Tracer : sun.awt.windows.Win32D3DRenderer
 		{
@@ -110,13 +110,13 @@ namespace sun.awt.windows
 		}
 
 
-		internal  bool doDrawRectD3D (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
+		internal virtual bool doDrawRectD3D (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
 		{
 			return default(bool);
 		}
 
 
-		internal  bool doDrawLineD3D (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
+		internal virtual bool doDrawLineD3D (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
 		{
 			return default(bool);
 		}

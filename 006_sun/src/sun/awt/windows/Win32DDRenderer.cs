@@ -2,7 +2,7 @@ using java.awt;
 
 namespace sun.awt.windows
 {
-	public class Win32DDRenderer : sun.awt.windows.Win32Renderer
+	public partial class Win32DDRenderer : sun.awt.windows.Win32Renderer
 	{
 		public class Tracer : sun.awt.windows.Win32DDRenderer
 		{
@@ -118,17 +118,17 @@ namespace sun.awt.windows
 		}
 
 
-		internal  void doDrawRectDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
+		internal virtual void doDrawRectDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
 		{
 		}
 
 
-		internal  void doFillRectDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
+		internal virtual void doFillRectDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
 		{
 		}
 
 
-		internal  void doDrawLineDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
+		internal virtual void doDrawLineDD (sun.java2d.SurfaceData arg_0, int arg_1, int arg_2, int arg_3, int arg_4, int arg_5)
 		{
 		}
 

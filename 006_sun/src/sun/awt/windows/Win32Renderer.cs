@@ -2,7 +2,7 @@ using java.awt;
 
 namespace sun.awt.windows
 {
-	public class Win32Renderer
+	public partial class Win32Renderer
 	{
 		public class Tracer : sun.awt.windows.Win32Renderer
 		{

@@ -101,18 +101,18 @@ namespace com.sun.jndi.dns
         {
             return default(object);
         }
-        public override java.util.Hashtable getEnvironment()
+        public override global::java.util.Hashtable getEnvironment()
         {
-            return default(java.util.Hashtable);
+            return default(global::java.util.Hashtable);
         }
-        protected override java.util.Hashtable p_getEnvironment()
+        protected override global::java.util.Hashtable p_getEnvironment()
         {
-            return default(java.util.Hashtable);
+            return default(global::java.util.Hashtable);
         }
         public override void close()
         {
         }
         internal DnsContext(com.sun.jndi.dns.DnsContext context, string domain) { }
-        public DnsContext(string domain, string[] servers, java.util.Hashtable environment) { }
+        public DnsContext(string domain, string[] servers, global::java.util.Hashtable environment) { }
     }
 }

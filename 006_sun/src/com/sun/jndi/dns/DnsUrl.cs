@@ -2,7 +2,7 @@ using System;
 
 namespace com.sun.jndi.dns
 {
-    using MalformedURLException = java.net.MalformedURLException;
+    using MalformedURLException = global::java.net.MalformedURLException;
     public class DnsUrl : com.sun.jndi.toolkit.url.Uri
     {
         public DnsUrl(string url) : base() { }

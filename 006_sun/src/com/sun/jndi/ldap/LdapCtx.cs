@@ -152,17 +152,17 @@ namespace com.sun.jndi.ldap
 			return default(global::javax.naming.NamingEnumeration);
 		}
 
-		protected override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, string arg_1, object[] arg_2, global::javax.naming.directory.SearchControls arg_3, global::com.sun.jndi.toolkit.ctx.Continuation arg_4)
+		public override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, string arg_1, object[] arg_2, global::javax.naming.directory.SearchControls arg_3, global::com.sun.jndi.toolkit.ctx.Continuation arg_4)
 		{
 			return default(global::javax.naming.NamingEnumeration);
 		}
 
-		protected override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, string arg_1, global::javax.naming.directory.SearchControls arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
+		public override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, string arg_1, global::javax.naming.directory.SearchControls arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
 		{
 			return default(global::javax.naming.NamingEnumeration);
 		}
 
-		protected override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, global::javax.naming.directory.Attributes arg_1, string[] arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
+		public override global::javax.naming.NamingEnumeration c_search(global::javax.naming.Name arg_0, global::javax.naming.directory.Attributes arg_1, string[] arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
 		{
 			return default(global::javax.naming.NamingEnumeration);
 		}
@@ -181,25 +181,25 @@ namespace com.sun.jndi.ldap
 		{
 		}
 
-		protected override global::javax.naming.directory.DirContext c_getSchemaClassDefinition(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.directory.DirContext c_getSchemaClassDefinition(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.directory.DirContext);
 		}
 
-		protected override global::javax.naming.directory.DirContext c_getSchema(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.directory.DirContext c_getSchema(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.directory.DirContext);
 		}
 
-		protected override void c_modifyAttributes(global::javax.naming.Name arg_0, global::javax.naming.directory.ModificationItem[] arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override void c_modifyAttributes(global::javax.naming.Name arg_0, global::javax.naming.directory.ModificationItem[] arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 		}
 
-		protected override void c_modifyAttributes(global::javax.naming.Name arg_0, int arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
+		public override void c_modifyAttributes(global::javax.naming.Name arg_0, int arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
 		{
 		}
 
-		protected override global::javax.naming.directory.Attributes c_getAttributes(global::javax.naming.Name arg_0, string[] arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override global::javax.naming.directory.Attributes c_getAttributes(global::javax.naming.Name arg_0, string[] arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 			return default(global::javax.naming.directory.Attributes);
 		}
@@ -214,66 +214,66 @@ namespace com.sun.jndi.ldap
 			return default(string);
 		}
 
-		protected override global::javax.naming.NameParser c_getNameParser(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.NameParser c_getNameParser(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.NameParser);
 		}
 
-		protected override global::javax.naming.NamingEnumeration c_listBindings(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.NamingEnumeration c_listBindings(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.NamingEnumeration);
 		}
 
-		protected override global::javax.naming.NamingEnumeration c_list(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.NamingEnumeration c_list(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.NamingEnumeration);
 		}
 
-		protected override object c_lookup(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override object c_lookup(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(object);
 		}
 
-		protected override object c_lookupLink(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override object c_lookupLink(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(object);
 		}
 
-		protected override void c_destroySubcontext(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override void c_destroySubcontext(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 		}
 
-		protected override global::javax.naming.directory.DirContext c_createSubcontext(global::javax.naming.Name arg_0, global::javax.naming.directory.Attributes arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override global::javax.naming.directory.DirContext c_createSubcontext(global::javax.naming.Name arg_0, global::javax.naming.directory.Attributes arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 			return default(global::javax.naming.directory.DirContext);
 		}
 
-		protected override global::javax.naming.Context c_createSubcontext(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override global::javax.naming.Context c_createSubcontext(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 			return default(global::javax.naming.Context);
 		}
 
-		protected override void c_rename(global::javax.naming.Name arg_0, global::javax.naming.Name arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override void c_rename(global::javax.naming.Name arg_0, global::javax.naming.Name arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 		}
 
-		protected override void c_unbind(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
+		public override void c_unbind(global::javax.naming.Name arg_0, global::com.sun.jndi.toolkit.ctx.Continuation arg_1)
 		{
 		}
 
-		protected override void c_rebind(global::javax.naming.Name arg_0, object arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
+		public override void c_rebind(global::javax.naming.Name arg_0, object arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
 		{
 		}
 
-		protected override void c_rebind(global::javax.naming.Name arg_0, object arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override void c_rebind(global::javax.naming.Name arg_0, object arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 		}
 
-		protected override void c_bind(global::javax.naming.Name arg_0, object arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
+		public override void c_bind(global::javax.naming.Name arg_0, object arg_1, global::javax.naming.directory.Attributes arg_2, global::com.sun.jndi.toolkit.ctx.Continuation arg_3)
 		{
 		}
 
-		protected override void c_bind(global::javax.naming.Name arg_0, object arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
+		public override void c_bind(global::javax.naming.Name arg_0, object arg_1, global::com.sun.jndi.toolkit.ctx.Continuation arg_2)
 		{
 		}
 

@@ -26,7 +26,7 @@ namespace com.sun.media.sound
 				return 0;
 			}
 
-			internal override bool equalStrings(AbstractMidiDeviceProvider.Info other)
+			internal virtual bool equalStrings(AbstractMidiDeviceProvider.Info other)
 			{
 				
 				return false;

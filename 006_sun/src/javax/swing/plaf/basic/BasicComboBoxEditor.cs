@@ -5,7 +5,7 @@ using java.awt;
 using java.awt.@event;
 namespace javax.swing.plaf.basic
 {
-	public class BasicComboBoxEditor
+	public partial class BasicComboBoxEditor
 	{
 		internal object oldValue;
 		

@@ -17,7 +17,7 @@ namespace org.apache.xpath.patterns {
 		/// Returns 0.0, and getStaticScore returns null even after setStaticScore.
 		/// </summary>
 		public override double getDefaultScore() { return default(double);}
-		protected override void calcScore() {}
+		public override void calcScore() {}
 		public override void setStaticScore(global::org.apache.xpath.objects.XNumber arg_0) {}
 		public override global::org.apache.xpath.objects.XNumber getStaticScore() { return default(global::org.apache.xpath.objects.XNumber);}
 		/// <summary>

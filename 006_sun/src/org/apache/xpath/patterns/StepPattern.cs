@@ -3,7 +3,7 @@ namespace org.apache.xpath.patterns {
 	/// The axis, predicates and relative path are not stored, so each getter reads back null, 0 or
 	/// false after its setter runs.
 	/// </summary>
-	public class StepPattern : global::org.apache.xpath.patterns.NodeTest {
+	public partial class StepPattern : global::org.apache.xpath.patterns.NodeTest {
 		public override int getAxis() { return default(int);}
 		public override void setAxis(int arg_0) {}
 		/// <summary>

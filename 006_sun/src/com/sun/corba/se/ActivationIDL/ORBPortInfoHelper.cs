@@ -4,15 +4,15 @@ namespace com.sun.corba.se.ActivationIDL
 	{
 		internal static bool __active = false;
 		internal static string _id;
-		internal static java.lang.Class _lookup_class(string s)
+		internal static global::java.lang.Class _lookup_class(string s)
 		{
 			try
 			{
-				return java.lang.Class.forName(s, true, clazz.getClassLoader());
+				return global::java.lang.Class.forName(s, true, clazz.getClassLoader());
 			}
-			catch (java.lang.ClassNotFoundException ex)
+			catch (global::java.lang.ClassNotFoundException ex)
 			{
-				throw (java.lang.NoClassDefFoundError)new java.lang.NoClassDefFoundError().initCause(ex);
+				throw (global::java.lang.NoClassDefFoundError)new global::java.lang.NoClassDefFoundError().initCause(ex);
 			}
 		}
 		public static void write(org.omg.CORBA.portable.OutputStream @out, com.sun.corba.se.ActivationIDL.ORBPortInfo that)

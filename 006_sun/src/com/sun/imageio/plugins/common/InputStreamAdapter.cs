@@ -1,5 +1,5 @@
 namespace com.sun.imageio.plugins.common {
-    public class InputStreamAdapter : java.io.InputStream {
+    public class InputStreamAdapter : global::java.io.InputStream {
         /// <summary>
         /// Fills no bytes of buffer and reports 0 read for any offset and length.
         /// </summary>

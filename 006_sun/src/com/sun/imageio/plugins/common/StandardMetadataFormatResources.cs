@@ -1,5 +1,5 @@
 namespace com.sun.imageio.plugins.common {
-    public class StandardMetadataFormatResources : java.util.ListResourceBundle {
+    public class StandardMetadataFormatResources : global::java.util.ListResourceBundle {
         /// <summary>
         /// Returns null rather than an empty table.
         /// </summary>

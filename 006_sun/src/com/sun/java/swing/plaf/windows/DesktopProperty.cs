@@ -3,9 +3,9 @@ namespace com.sun.java.swing.plaf.windows
 {
     public class DesktopProperty
     {
-        private class WeakPCL : java.lang.@ref.WeakReference
+        private class WeakPCL : global::java.lang.@ref.WeakReference
         {
-            public override void propertyChange(java.beans.PropertyChangeEvent evt) { }
+            public override void propertyChange(global::java.beans.PropertyChangeEvent evt) { }
         }
     }
 }

@@ -4,12 +4,12 @@ namespace com.sun.java.swing.plaf.windows
     {
         private class DownAction : javax.swing.AbstractAction
         {
-            public override void actionPerformed(java.awt.@event.ActionEvent e) { }
+            public override void actionPerformed(global::java.awt.@event.ActionEvent e) { }
             internal DownAction() { }
         }
         private class UpAction : javax.swing.AbstractAction
         {
-            public override void actionPerformed(java.awt.@event.ActionEvent e) { }
+            public override void actionPerformed(global::java.awt.@event.ActionEvent e) { }
             internal UpAction() { }
         }
         public class WindowsComboBoxEditor : javax.swing.plaf.basic.BasicComboBoxEditor.UIResource
@@ -19,7 +19,7 @@ namespace com.sun.java.swing.plaf.windows
         }
         public class WindowsComboPopup : javax.swing.plaf.basic.BasicComboPopup
         {
-            protected override java.awt.@event.KeyListener createKeyListener() { return null; }
+            protected override global::java.awt.@event.KeyListener createKeyListener() { return null; }
         }
         internal static void cue(WindowsComboBoxUI ui) { }
         internal static void cuf(WindowsComboBoxUI ui) { }

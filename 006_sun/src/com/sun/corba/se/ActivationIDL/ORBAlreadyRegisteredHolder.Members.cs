@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ORBAlreadyRegisteredHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ORBAlreadyRegistered value;
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ORBPortInfoHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ORBPortInfo value;
+    }
+}

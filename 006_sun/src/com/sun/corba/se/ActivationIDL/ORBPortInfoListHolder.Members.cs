@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ORBPortInfoListHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ORBPortInfo[] value;
+    }
+}

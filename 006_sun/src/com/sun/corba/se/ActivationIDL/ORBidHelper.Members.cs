@@ -1,0 +1,8 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ORBidHelper
+    {
+        private static global::org.omg.CORBA.TypeCode __typeCode;
+        private static object typeCodeSync;
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    public interface Repository : global::org.omg.CORBA.Object
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class RepositoryHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.Repository value;
+    }
+}

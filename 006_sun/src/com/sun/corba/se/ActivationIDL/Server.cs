@@ -1,0 +1,6 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    public interface Server : global::org.omg.CORBA.Object
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    public class ServerAlreadyActive
+    {
+        public string message;
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerAlreadyInstalledHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerAlreadyInstalled value;
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerAlreadyUninstalledHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerAlreadyUninstalled value;
+    }
+}

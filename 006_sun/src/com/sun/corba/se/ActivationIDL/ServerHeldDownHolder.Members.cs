@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerHeldDownHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerHeldDown value;
+    }
+}

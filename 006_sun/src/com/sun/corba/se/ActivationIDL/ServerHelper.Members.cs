@@ -1,0 +1,9 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerHelper
+    {
+        private static global::org.omg.CORBA.TypeCode __typeCode;
+        private static global::java.lang.Class clazz;
+        private static object typeCodeSync;
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.Server value;
+    }
+}

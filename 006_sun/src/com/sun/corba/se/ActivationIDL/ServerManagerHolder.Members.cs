@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerManagerHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerManager value;
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerNotActiveHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerNotActive value;
+    }
+}

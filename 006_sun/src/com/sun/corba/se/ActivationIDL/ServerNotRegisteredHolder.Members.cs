@@ -1,0 +1,7 @@
+namespace com.sun.corba.se.ActivationIDL
+{
+    partial class ServerNotRegisteredHolder
+    {
+        public global::com.sun.corba.se.ActivationIDL.ServerNotRegistered value;
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.sun.corba.se.@internal.iiop
+{
+    public class ByteBufferWithInfo
+    {
+    }
+}

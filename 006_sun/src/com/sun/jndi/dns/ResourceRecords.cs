@@ -1,0 +1,6 @@
+namespace com.sun.jndi.dns
+{
+    public class ResourceRecords
+    {
+    }
+}

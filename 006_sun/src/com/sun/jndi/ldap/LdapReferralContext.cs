@@ -1,0 +1,6 @@
+namespace com.sun.jndi.ldap
+{
+    public class LdapReferralContext
+    {
+    }
+}

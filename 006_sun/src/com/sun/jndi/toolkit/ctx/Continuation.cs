@@ -1,0 +1,6 @@
+namespace com.sun.jndi.toolkit.ctx
+{
+    public class Continuation
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.jndi.toolkit.url
+{
+    public class Uri
+    {
+        public virtual string getDomain() { return default(string); }
+    }
+}

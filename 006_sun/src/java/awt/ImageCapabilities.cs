@@ -1,0 +1,7 @@
+namespace java.awt
+{
+    public class ImageCapabilities
+    {
+        public virtual bool isAccelerated() { return default(bool); }
+    }
+}

@@ -1,0 +1,9 @@
+namespace java.awt
+{
+    public class RenderingHints
+    {
+        public class Key
+        {
+        }
+    }
+}

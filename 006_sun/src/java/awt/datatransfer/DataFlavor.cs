@@ -1,0 +1,6 @@
+namespace java.awt.datatransfer
+{
+    public class DataFlavor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.awt.dnd
+{
+    public class DropTargetEvent
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace java.awt.dnd.peer
+{
+}

@@ -1,0 +1,6 @@
+namespace java.awt.@event
+{
+    public class ItemEvent
+    {
+    }
+}

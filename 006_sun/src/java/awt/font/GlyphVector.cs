@@ -1,0 +1,6 @@
+namespace java.awt.font
+{
+    public class GlyphVector
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.awt.geom
+{
+    public interface PathIterator
+    {
+    }
+}

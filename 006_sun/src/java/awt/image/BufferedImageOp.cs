@@ -1,0 +1,6 @@
+namespace java.awt.image
+{
+    public interface BufferedImageOp
+    {
+    }
+}

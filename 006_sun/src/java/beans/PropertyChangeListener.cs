@@ -1,0 +1,6 @@
+namespace java.beans
+{
+    public interface PropertyChangeListener
+    {
+    }
+}

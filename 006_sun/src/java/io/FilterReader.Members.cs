@@ -1,0 +1,7 @@
+namespace java.io
+{
+    partial class FilterReader
+    {
+        protected FilterReader() { }
+    }
+}

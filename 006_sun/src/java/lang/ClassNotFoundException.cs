@@ -1,0 +1,6 @@
+namespace java.lang
+{
+    public class ClassNotFoundException : global::java.lang.Exception
+    {
+    }
+}

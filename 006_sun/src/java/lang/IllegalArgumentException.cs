@@ -1,0 +1,6 @@
+namespace java.lang
+{
+    public class IllegalArgumentException : global::java.lang.Exception
+    {
+    }
+}

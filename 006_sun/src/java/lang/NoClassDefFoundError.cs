@@ -1,0 +1,6 @@
+namespace java.lang
+{
+    public class NoClassDefFoundError : global::java.lang.Error
+    {
+    }
+}

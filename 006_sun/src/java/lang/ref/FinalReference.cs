@@ -1,0 +1,6 @@
+namespace java.lang.@ref
+{
+    public class FinalReference
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.math
+{
+    public class BigDecimal
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.net
+{
+    public class MalformedURLException : global::java.lang.Exception
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.net
+{
+    public class ServerSocket
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace java.net
+{
+    public class URLConnection
+    {
+        public virtual void connect() { }
+    }
+}

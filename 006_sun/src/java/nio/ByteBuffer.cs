@@ -1,0 +1,6 @@
+namespace java.nio
+{
+    public class ByteBuffer
+    {
+    }
+}

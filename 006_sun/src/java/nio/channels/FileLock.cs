@@ -1,0 +1,6 @@
+namespace java.nio.channels
+{
+    public class FileLock
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace java.nio.channels.spi
+{
+    public class AbstractSelectableChannel
+    {
+        public virtual int validOps() { return default(int); }
+    }
+}

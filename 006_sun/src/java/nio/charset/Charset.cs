@@ -1,0 +1,6 @@
+namespace java.nio.charset
+{
+    public class Charset
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.rmi.dgc
+{
+    public class Lease
+    {
+    }
+}

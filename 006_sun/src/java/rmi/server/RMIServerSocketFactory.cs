@@ -1,0 +1,6 @@
+namespace java.rmi.server
+{
+    public interface RMIServerSocketFactory
+    {
+    }
+}

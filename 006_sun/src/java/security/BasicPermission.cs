@@ -1,0 +1,12 @@
+namespace java.security
+{
+    public class BasicPermission
+    {
+        public virtual bool equals(object arg_0) { return default(bool); }
+        public virtual string getActions() { return default(string); }
+        internal virtual int getMask() { return default(int); }
+        public virtual int hashCode() { return default(int); }
+        public virtual bool implies(global::java.security.Permission arg_0) { return default(bool); }
+        public virtual global::java.security.PermissionCollection newPermissionCollection() { return default(global::java.security.PermissionCollection); }
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.security
+{
+    public interface PrivateKey
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.security
+{
+    public class SecureRandom
+    {
+    }
+}

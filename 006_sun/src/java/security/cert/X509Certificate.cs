@@ -1,0 +1,6 @@
+namespace java.security.cert
+{
+    public class X509Certificate
+    {
+    }
+}

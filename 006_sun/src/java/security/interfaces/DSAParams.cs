@@ -1,0 +1,6 @@
+namespace java.security.interfaces
+{
+    public interface DSAParams
+    {
+    }
+}

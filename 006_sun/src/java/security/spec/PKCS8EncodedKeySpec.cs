@@ -1,0 +1,6 @@
+namespace java.security.spec
+{
+    public class PKCS8EncodedKeySpec
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace java.sql
+{
+    public interface PreparedStatement
+    {
+    }
+}

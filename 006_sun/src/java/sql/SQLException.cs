@@ -1,0 +1,6 @@
+namespace java.sql
+{
+    public class SQLException : global::java.lang.Exception
+    {
+    }
+}

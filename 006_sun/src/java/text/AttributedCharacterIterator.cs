@@ -1,0 +1,6 @@
+namespace java.text
+{
+    public interface AttributedCharacterIterator
+    {
+    }
+}

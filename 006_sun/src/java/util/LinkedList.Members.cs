@@ -1,0 +1,9 @@
+namespace java.util
+{
+    partial class LinkedList
+    {
+        public class Entry
+        {
+        }
+    }
+}

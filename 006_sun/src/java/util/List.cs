@@ -1,0 +1,6 @@
+namespace java.util
+{
+    public interface List : global::java.util.Collection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace java.util
+{
+    public interface Map
+    {
+        public interface Entry
+        {
+        }
+    }
+}

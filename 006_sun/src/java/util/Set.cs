@@ -1,0 +1,6 @@
+namespace java.util
+{
+    public interface Set : global::java.util.Collection
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace java.util
+{
+    public class TimerTask
+    {
+        public virtual void run() { }
+    }
+}

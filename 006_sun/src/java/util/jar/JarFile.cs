@@ -1,0 +1,6 @@
+namespace java.util.jar
+{
+    public class JarFile
+    {
+    }
+}

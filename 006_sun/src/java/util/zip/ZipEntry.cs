@@ -1,0 +1,6 @@
+namespace java.util.zip
+{
+    public class ZipEntry
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.accessibility
+{
+    public interface AccessibleValue
+    {
+    }
+}

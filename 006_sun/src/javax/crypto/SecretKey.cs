@@ -1,0 +1,6 @@
+namespace javax.crypto
+{
+    public interface SecretKey
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.crypto
+{
+    public class SunJCE_n
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.imageio
+{
+    public class ImageReader
+    {
+    }
+}

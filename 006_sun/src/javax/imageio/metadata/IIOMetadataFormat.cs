@@ -1,0 +1,6 @@
+namespace javax.imageio.metadata
+{
+    public interface IIOMetadataFormat
+    {
+    }
+}

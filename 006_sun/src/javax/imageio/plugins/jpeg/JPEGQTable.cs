@@ -1,0 +1,6 @@
+namespace javax.imageio.plugins.jpeg
+{
+    public class JPEGQTable
+    {
+    }
+}

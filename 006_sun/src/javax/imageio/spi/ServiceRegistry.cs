@@ -1,0 +1,7 @@
+namespace javax.imageio.spi
+{
+    public class ServiceRegistry
+    {
+        public virtual void registerApplicationClasspathSpis() { }
+    }
+}

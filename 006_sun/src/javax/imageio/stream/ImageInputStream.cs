@@ -1,0 +1,6 @@
+namespace javax.imageio.stream
+{
+    public interface ImageInputStream
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace javax.imageio.stream
+{
+    public class ImageInputStreamImpl
+    {
+        public virtual int read() { return default(int); }
+        public virtual int read(sbyte[] arg_0, int arg_1, int arg_2) { return default(int); }
+        public virtual void seek(long arg_0) { }
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.naming
+{
+    public class CannotProceedException : global::java.lang.Exception
+    {
+    }
+}

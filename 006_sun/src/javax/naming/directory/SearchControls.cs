@@ -1,0 +1,6 @@
+namespace javax.naming.directory
+{
+    public class SearchControls
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.naming.@event
+{
+    public interface NamingListener
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.naming.ldap
+{
+    public interface Control
+    {
+    }
+}

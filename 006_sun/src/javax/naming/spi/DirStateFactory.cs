@@ -1,0 +1,9 @@
+namespace javax.naming.spi
+{
+    public interface DirStateFactory
+    {
+        public class Result
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.naming.spi
+{
+    public class NamingManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.net.ssl
+{
+    public interface SSLSession
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.print
+{
+    public interface PrintService
+    {
+    }
+}

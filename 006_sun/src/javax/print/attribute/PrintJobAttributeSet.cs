@@ -1,0 +1,6 @@
+namespace javax.print.attribute
+{
+    public interface PrintJobAttributeSet
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.security.cert
+{
+    public class Certificate
+    {
+    }
+}

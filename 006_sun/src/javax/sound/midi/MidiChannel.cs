@@ -1,0 +1,6 @@
+namespace javax.sound.midi
+{
+    public interface MidiChannel
+    {
+    }
+}

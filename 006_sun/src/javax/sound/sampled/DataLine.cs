@@ -1,0 +1,6 @@
+namespace javax.sound.sampled
+{
+    public interface DataLine
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace javax.sound.sampled
+{
+    public interface Line
+    {
+        public class Info
+        {
+        }
+    }
+}

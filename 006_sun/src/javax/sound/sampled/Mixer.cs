@@ -1,0 +1,9 @@
+namespace javax.sound.sampled
+{
+    public interface Mixer
+    {
+        public class Info
+        {
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace javax.sound.sampled.spi
+{
+}

@@ -1,0 +1,6 @@
+namespace javax.swing
+{
+    public interface Icon
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.swing
+{
+    public class JTable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace javax.swing
+{
+    public class JTextField
+    {
+        public virtual void setText(string arg_0) { }
+    }
+}

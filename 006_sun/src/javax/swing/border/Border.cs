@@ -1,0 +1,6 @@
+namespace javax.swing.border
+{
+    public interface Border
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.swing.@event
+{
+    public interface TreeWillExpandListener
+    {
+    }
+}

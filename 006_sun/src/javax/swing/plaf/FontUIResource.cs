@@ -1,0 +1,6 @@
+namespace javax.swing.plaf
+{
+    public class FontUIResource
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.swing.text
+{
+    public class JTextComponent
+    {
+    }
+}

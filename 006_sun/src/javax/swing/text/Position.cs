@@ -1,0 +1,9 @@
+namespace javax.swing.text
+{
+    public interface Position
+    {
+        public class Bias
+        {
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace javax.swing.text.html
+{
+}

@@ -1,0 +1,6 @@
+namespace javax.swing.tree
+{
+    public interface TreeCellRenderer
+    {
+    }
+}

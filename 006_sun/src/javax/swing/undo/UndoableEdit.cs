@@ -1,0 +1,6 @@
+namespace javax.swing.undo
+{
+    public interface UndoableEdit
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace javax.xml.parsers
+{
+    partial class FactoryFinder
+    {
+        public class ClassLoaderFinder
+        {
+            internal virtual global::java.lang.ClassLoader getContextClassLoader() { return default(global::java.lang.ClassLoader); }
+        }
+    }
+}

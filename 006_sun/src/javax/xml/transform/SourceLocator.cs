@@ -1,0 +1,6 @@
+namespace javax.xml.transform
+{
+    public interface SourceLocator
+    {
+    }
+}

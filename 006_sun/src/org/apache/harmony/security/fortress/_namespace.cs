@@ -1,0 +1,3 @@
+namespace org.apache.harmony.security.fortress
+{
+}

@@ -1,0 +1,6 @@
+namespace org.apache.xalan.extensions
+{
+    public interface ExpressionContext
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.apache.xalan.lib.sql
+{
+    public class SQLDocument
+    {
+    }
+}

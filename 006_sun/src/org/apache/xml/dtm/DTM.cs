@@ -1,0 +1,6 @@
+namespace org.apache.xml.dtm
+{
+    public interface DTM
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.apache.xml.utils
+{
+    public interface PrefixResolver
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.apache.xpath.objects
+{
+    public class XBooleanStatic
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace org.omg.CORBA
+{
+    public class CompletionStatus
+    {
+        public static global::org.omg.CORBA.CompletionStatus COMPLETED_NO;
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.omg.CORBA
+{
+    public interface IDLType : global::org.omg.CORBA.Object
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.omg.CORBA
+{
+    public class MARSHAL : global::org.omg.CORBA.SystemException
+    {
+    }
+}

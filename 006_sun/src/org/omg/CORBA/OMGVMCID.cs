@@ -1,0 +1,7 @@
+namespace org.omg.CORBA
+{
+    public interface OMGVMCID
+    {
+        public static int value;
+    }
+}

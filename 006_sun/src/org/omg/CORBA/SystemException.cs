@@ -1,0 +1,6 @@
+namespace org.omg.CORBA
+{
+    public class SystemException : global::java.lang.RuntimeException
+    {
+    }
+}

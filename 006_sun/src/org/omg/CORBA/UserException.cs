@@ -1,0 +1,6 @@
+namespace org.omg.CORBA
+{
+    public class UserException : global::java.lang.Exception
+    {
+    }
+}

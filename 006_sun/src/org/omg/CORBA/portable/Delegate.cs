@@ -1,0 +1,6 @@
+namespace org.omg.CORBA.portable
+{
+    public class Delegate
+    {
+    }
+}

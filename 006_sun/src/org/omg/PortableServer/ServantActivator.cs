@@ -1,0 +1,6 @@
+namespace org.omg.PortableServer
+{
+    public interface ServantActivator
+    {
+    }
+}

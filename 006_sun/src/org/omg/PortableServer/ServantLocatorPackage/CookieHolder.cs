@@ -1,0 +1,6 @@
+namespace org.omg.PortableServer.ServantLocatorPackage
+{
+    public class CookieHolder
+    {
+    }
+}

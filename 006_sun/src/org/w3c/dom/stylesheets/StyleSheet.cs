@@ -1,0 +1,6 @@
+namespace org.w3c.dom.stylesheets
+{
+    public interface StyleSheet
+    {
+    }
+}

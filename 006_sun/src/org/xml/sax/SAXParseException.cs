@@ -1,0 +1,6 @@
+namespace org.xml.sax
+{
+    public class SAXParseException : global::java.lang.Exception
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.awt
+{
+    public class AppContext
+    {
+    }
+}

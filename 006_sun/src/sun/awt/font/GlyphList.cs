@@ -1,0 +1,6 @@
+namespace sun.awt.font
+{
+    public class GlyphList
+    {
+    }
+}

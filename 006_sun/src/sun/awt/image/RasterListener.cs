@@ -1,0 +1,6 @@
+namespace sun.awt.image
+{
+    public interface RasterListener
+    {
+    }
+}

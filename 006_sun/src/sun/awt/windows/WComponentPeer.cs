@@ -1,0 +1,6 @@
+namespace sun.awt.windows
+{
+    public class WComponentPeer
+    {
+    }
+}

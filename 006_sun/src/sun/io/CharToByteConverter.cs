@@ -1,0 +1,6 @@
+namespace sun.io
+{
+    public class CharToByteConverter
+    {
+    }
+}

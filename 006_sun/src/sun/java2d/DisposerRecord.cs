@@ -1,0 +1,7 @@
+namespace sun.java2d
+{
+    public class DisposerRecord
+    {
+        public virtual void dispose() { }
+    }
+}

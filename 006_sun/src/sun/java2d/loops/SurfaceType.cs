@@ -1,0 +1,6 @@
+namespace sun.java2d.loops
+{
+    public class SurfaceType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.java2d.pipe
+{
+    public interface SpanIterator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.net.www
+{
+    public class MessageHeader
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace sun.net.www.protocol.plugindoc
+{
+}

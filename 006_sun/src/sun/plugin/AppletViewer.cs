@@ -1,0 +1,6 @@
+namespace sun.plugin
+{
+    public class AppletViewer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.plugin.com
+{
+    public class DispatchClient
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.plugin.viewer.context
+{
+    public class IExplorerAppletContext
+    {
+    }
+}

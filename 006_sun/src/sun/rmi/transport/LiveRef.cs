@@ -1,0 +1,6 @@
+namespace sun.rmi.transport
+{
+    public class LiveRef
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace sun.security.action
+{
+}

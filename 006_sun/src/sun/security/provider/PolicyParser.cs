@@ -1,0 +1,12 @@
+namespace sun.security.provider
+{
+    public class PolicyParser
+    {
+        public class PermissionEntry
+        {
+        }
+        public class PrincipalEntry
+        {
+        }
+    }
+}

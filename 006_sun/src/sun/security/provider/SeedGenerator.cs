@@ -1,0 +1,8 @@
+namespace sun.security.provider
+{
+    public class SeedGenerator
+    {
+        internal virtual sbyte getSeedByte() { return default(sbyte); }
+        internal virtual void getSeedBytes(sbyte[] arg_0) { }
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.security.tools
+{
+    public class PolicyEntry
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace sun.tools.jar
+{
+    public class Manifest
+    {
+    }
+}
