@@ -9,6 +9,7 @@ namespace example
 		{
 			// An activation helper: its repository id is set in the library.
 			Console.WriteLine("ServerHelper.id() = " + com.sun.corba.se.ActivationIDL.ServerHelper.id());
+			Activation.run();
 
 			// A geometry value: the stubs keep nothing, so its getters return defaults.
 			java.awt.geom.Point2D p = new java.awt.geom.Point2D.Double(3.0, 4.0);
@@ -20,6 +21,7 @@ namespace example
 
 			// A Java interface that the library declares as an interface.
 			Console.WriteLine("java.util.Iterator is an interface: " + typeof(java.util.Iterator).IsInterface);
+			Members.run();
 			return 0;
 		}
 	}

@@ -2,5 +2,6 @@ namespace java.security
 {
     public interface PrivilegedAction
     {
+        object run();
     }
 }

@@ -1,7 +1,6 @@
 namespace sun.security.provider
 {
-    public class PolicyFile
+    public class PolicyFile : global::java.security.Policy
     {
-        public virtual global::java.security.PermissionCollection getPermissions(global::java.security.CodeSource arg_0) { return default(global::java.security.PermissionCollection); }
     }
 }

@@ -3,7 +3,7 @@ namespace com.sun.corba.se.ActivationIDL
 	public abstract partial class ORBPortInfoHelper
 	{
 		internal static bool __active = false;
-		internal static string _id;
+		internal static string _id = "IDL:activation/ORBPortInfo:1.0";
 		internal static global::java.lang.Class _lookup_class(string s)
 		{
 			try

@@ -2,7 +2,7 @@ namespace com.sun.corba.se.ActivationIDL
 {
 	public abstract partial class ORBPortInfoListHelper
 	{
-		internal static string _id;
+		internal static string _id = "IDL:activation/ORBPortInfoList:1.0";
 
 		public static void write(org.omg.CORBA.portable.OutputStream @out, com.sun.corba.se.ActivationIDL.ORBPortInfo[] that)
 		{

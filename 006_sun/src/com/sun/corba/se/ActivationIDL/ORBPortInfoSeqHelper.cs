@@ -1,9 +1,45 @@
 namespace com.sun.corba.se.ActivationIDL
 {
-    public class ORBPortInfoSeqHelper
-    {
-        public static int[] read(global::org.omg.CORBA.portable.InputStream arg_0) { return default(int[]); }
-        public static global::org.omg.CORBA.TypeCode type() { return default(global::org.omg.CORBA.TypeCode); }
-        public static void write(global::org.omg.CORBA.portable.OutputStream arg_0, int[] arg_1) { }
-    }
+	// The endpoints of an ORBPortInfo, as a sequence of TCPPort.
+	public abstract class ORBPortInfoSeqHelper
+	{
+		private static org.omg.CORBA.TypeCode __typeCode;
+		private static object typeCodeSync = new object();
+
+		public static void write(org.omg.CORBA.portable.OutputStream @out, int[] that)
+		{
+			@out.write_long(that.Length);
+			for (int _o1 = 0; _o1 < that.Length; ++_o1)
+			{
+				com.sun.corba.se.ActivationIDL.TCPPortHelper.write(@out, that[_o1]);
+			}
+		}
+
+		public static int[] read(org.omg.CORBA.portable.InputStream @in)
+		{
+			int[] value = null;
+			int _len0 = @in.read_long();
+			value = new int[_len0];
+			for (int _o1 = 0; _o1 < value.Length; ++_o1)
+			{
+				value[_o1] = com.sun.corba.se.ActivationIDL.TCPPortHelper.read(@in);
+			}
+			return value;
+		}
+
+		public static org.omg.CORBA.TypeCode type()
+		{
+			if (__typeCode == null)
+			{
+				lock (typeCodeSync)
+				{
+					if (__typeCode == null)
+					{
+						__typeCode = org.omg.CORBA.ORB.init().create_sequence_tc(0, com.sun.corba.se.ActivationIDL.TCPPortHelper.type());
+					}
+				}
+			}
+			return __typeCode;
+		}
+	}
 }

@@ -2,7 +2,7 @@ namespace com.sun.corba.se.ActivationIDL
 {
 	public abstract partial class ORBidListHelper
 	{
-		internal static string _id;
+		internal static string _id = "IDL:activation/ORBidList:1.0";
 
 		public static void write(org.omg.CORBA.portable.OutputStream @out, string[] that)
 		{

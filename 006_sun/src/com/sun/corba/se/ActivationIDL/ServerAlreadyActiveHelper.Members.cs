@@ -3,7 +3,7 @@ namespace com.sun.corba.se.ActivationIDL
     partial class ServerAlreadyActiveHelper
     {
         private static global::org.omg.CORBA.TypeCode __typeCode;
-        private static global::java.lang.Class clazz;
-        private static object typeCodeSync;
+        private static global::java.lang.Class clazz = global::java.lang.Class.forName("com.sun.corba.se.ActivationIDL.ServerAlreadyActiveHelper");
+        private static object typeCodeSync = new object();
     }
 }

@@ -1,7 +1,16 @@
 namespace com.sun.corba.se.ActivationIDL
 {
-    public class ServerAlreadyUninstalled
+    public sealed class ServerAlreadyUninstalled : global::org.omg.CORBA.UserException
     {
         public string message;
+
+        public ServerAlreadyUninstalled()
+        {
+        }
+
+        public ServerAlreadyUninstalled(string _message)
+        {
+            message = _message;
+        }
     }
 }

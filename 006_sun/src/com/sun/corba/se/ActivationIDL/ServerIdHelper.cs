@@ -2,7 +2,7 @@ namespace com.sun.corba.se.ActivationIDL
 {
 	public abstract partial class ServerIdHelper
 	{
-		internal static string _id;
+		internal static string _id = "IDL:activation/ServerId:1.0";
 
 		public static void write(org.omg.CORBA.portable.OutputStream @out, int that)
 		{

@@ -2,7 +2,7 @@ namespace com.sun.corba.se.ActivationIDL
 {
 	public abstract partial class ServerIdsHelper
 	{
-		internal static string _id;
+		internal static string _id = "IDL:activation/ServerIds:1.0";
 		public static void write(org.omg.CORBA.portable.OutputStream @out, int[] that)
 		{
 			@out.write_long(that.Length);

@@ -1,7 +1,16 @@
 namespace com.sun.corba.se.ActivationIDL
 {
-    public class ServerNotActive
+    public sealed class ServerNotActive : global::org.omg.CORBA.UserException
     {
         public string message;
+
+        public ServerNotActive()
+        {
+        }
+
+        public ServerNotActive(string _message)
+        {
+            message = _message;
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace com.sun.corba.se.ActivationIDL
 		public static int read(org.omg.CORBA.portable.InputStream @in)
 		{
 			int that = 0;
-			that = @in.read_ushort();
+			that = @in.read_ushort() & 0xFFFF;
 			return that;
 		}
 		public static string id()

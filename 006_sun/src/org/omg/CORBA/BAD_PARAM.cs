@@ -1,6 +1,0 @@
-namespace org.omg.CORBA
-{
-    public class BAD_PARAM : global::org.omg.CORBA.SystemException
-    {
-    }
-}

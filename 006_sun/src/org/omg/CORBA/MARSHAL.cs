@@ -1,6 +1,0 @@
-namespace org.omg.CORBA
-{
-    public class MARSHAL : global::org.omg.CORBA.SystemException
-    {
-    }
-}

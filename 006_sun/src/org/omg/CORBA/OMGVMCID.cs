@@ -1,7 +1,0 @@
-namespace org.omg.CORBA
-{
-    public interface OMGVMCID
-    {
-        public static int value;
-    }
-}

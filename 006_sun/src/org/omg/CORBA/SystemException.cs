@@ -1,6 +1,0 @@
-namespace org.omg.CORBA
-{
-    public class SystemException : global::java.lang.RuntimeException
-    {
-    }
-}

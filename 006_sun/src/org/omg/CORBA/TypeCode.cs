@@ -1,6 +1,0 @@
-namespace org.omg.CORBA
-{
-    public class TypeCode
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace org.omg.CORBA.portable
-{
-    public class Delegate
-    {
-    }
-}
