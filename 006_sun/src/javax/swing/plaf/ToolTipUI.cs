@@ -1,6 +1,6 @@
 namespace javax.swing.plaf
 {
-    public class ToolTipUI
+    public class ToolTipUI : global::javax.swing.plaf.ComponentUI
     {
     }
 }

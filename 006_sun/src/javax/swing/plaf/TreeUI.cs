@@ -1,6 +1,6 @@
 namespace javax.swing.plaf
 {
-    public class TreeUI
+    public class TreeUI : global::javax.swing.plaf.ComponentUI
     {
     }
 }

@@ -2,7 +2,7 @@ using java.awt;
 
 namespace sun.awt.windows
 {
-	public partial class Win32D3DRenderer : sun.awt.windows.Win32DDRenderer
+	public class Win32D3DRenderer : sun.awt.windows.Win32DDRenderer
 	{
 		public class Tracer : sun.awt.windows.Win32D3DRenderer
 		{

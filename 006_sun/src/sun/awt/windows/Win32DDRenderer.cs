@@ -2,7 +2,7 @@ using java.awt;
 
 namespace sun.awt.windows
 {
-	public partial class Win32DDRenderer : sun.awt.windows.Win32Renderer
+	public class Win32DDRenderer : sun.awt.windows.Win32Renderer
 	{
 		public class Tracer : sun.awt.windows.Win32DDRenderer
 		{
