@@ -146,6 +146,20 @@ namespace SunTests
 			Assert.Same(ServerHelper.type(), serverBack._type());
 		}
 
+		[Fact]
+		public void MemberlessExceptionHolderRoundTripsAndGivesItsTypeCode()
+		{
+			OutputStream @out = newStream();
+			new ORBAlreadyRegisteredHolder(new ORBAlreadyRegistered())._write(@out);
+			ORBAlreadyRegisteredHolder back = new ORBAlreadyRegisteredHolder();
+			back._read(@out.create_input_stream());
+
+			Assert.IsType<ORBAlreadyRegistered>(back.value);
+			assertType(back._type(), TCKind.tk_except, "IDL:activation/Activator/ORBAlreadyRegistered:1.0", "ORBAlreadyRegistered");
+			Assert.Equal(0, back._type().member_count());
+			Assert.Same(back._type(), new ORBAlreadyRegisteredHolder()._type());
+		}
+
 		private static void assertType(TypeCode tc, TCKind kind, string id, string name)
 		{
 			Assert.Same(kind, tc.kind());

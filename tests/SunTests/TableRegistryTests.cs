@@ -37,6 +37,7 @@ namespace SunTests
 			Assert.Null(model.getColumnName(1));
 			Assert.Null(model.getColumnName(3));
 			Assert.Throws<ArgumentOutOfRangeException>(() => model.getColumnName(-1));
+			Assert.Null(new DefaultTableModel().getColumnName(0));
 		}
 
 		[Fact]
