@@ -174,6 +174,7 @@ namespace SunTests
 			assertType(ServerIdsHelper.type(), TCKind.tk_alias, "IDL:activation/ServerIds:1.0", "ServerIds");
 			assertType(ORBidListHelper.type(), TCKind.tk_alias, "IDL:activation/ORBidList:1.0", "ORBidList");
 			assertType(POANameHelper.type(), TCKind.tk_alias, "IDL:activation/POAName:1.0", "POAName");
+			assertType(ORBPortInfoListHelper.type(), TCKind.tk_alias, "IDL:activation/ORBPortInfoList:1.0", "ORBPortInfoList");
 			assertType(ORBPortInfoHelper.type(), TCKind.tk_struct, "IDL:activation/ORBPortInfo:1.0", "ORBPortInfo");
 			assertType(ServerHeldDownHelper.type(), TCKind.tk_except, "IDL:activation/Activator/ServerHeldDown:1.0", "ServerHeldDown");
 			assertType(ServerHelper.type(), TCKind.tk_objref, "IDL:activation/Server:1.0", "Server");

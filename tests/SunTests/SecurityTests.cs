@@ -33,13 +33,15 @@ namespace SunTests
 		}
 
 		[Fact]
-		public void DeleteOutsideTheTempFolderIsDeniedUnderThePluginPolicy()
+		public void DeleteOutsideTheTempFolderAndSecurityAccessAreDeniedUnderThePluginPolicy()
 		{
 			Policy.setPolicy(null);
 			PluginSecurityPolicy.install();
 			ActivatorSecurityManager manager = new ActivatorSecurityManager();
 			AccessControlException denied = Assert.Throws<AccessControlException>(() => manager.checkDelete(outsideTemp));
 			Assert.IsType<FilePermission>(denied.getPermission());
+			denied = Assert.Throws<AccessControlException>(() => manager.checkSecurityAccess("setPolicy"));
+			Assert.IsType<SecurityPermission>(denied.getPermission());
 			// The print check runs privileged and passes under the same policy.
 			manager.checkPrintJobAccess();
 		}
@@ -52,6 +54,18 @@ namespace SunTests
 			new ActivatorSecurityManager().checkDelete(Path.Combine(Path.GetTempPath(), "x.tmp"));
 			Policy.setPolicy(new GrantAll());
 			new ActivatorSecurityManager().checkDelete(outsideTemp);
+			new ActivatorSecurityManager().checkSecurityAccess("setPolicy");
+		}
+
+		[Fact]
+		public void SecureRandomFillsTheBufferAnewEachCall()
+		{
+			sbyte[] first = new sbyte[32];
+			sbyte[] second = new sbyte[32];
+			new WSecureRandom().engineNextBytes(first);
+			new WSecureRandom().engineNextBytes(second);
+			Assert.NotEqual(new sbyte[32], first);
+			Assert.NotEqual(first, second);
 		}
 
 		private class Loader : PluginClassLoader

@@ -31,10 +31,10 @@ namespace SunTests
 		}
 
 		[Fact]
-		public void ColumnNameIsNullPastTheEndOrForANullIdentifierAndNegativeThrows()
+		public void ColumnNameIsNullPastTheEndTheDefaultForANullIdentifierAndNegativeThrows()
 		{
 			Model model = new Model("Name", null, "Size");
-			Assert.Null(model.getColumnName(1));
+			Assert.Equal("B", model.getColumnName(1));
 			Assert.Null(model.getColumnName(3));
 			Assert.Throws<ArgumentOutOfRangeException>(() => model.getColumnName(-1));
 			Assert.Null(new DefaultTableModel().getColumnName(0));

@@ -26,7 +26,7 @@ namespace java.io
 		}
 
 
-		public int available ()
+		public override int available ()
 		{
 			return default(int);
 		}

@@ -8,7 +8,16 @@ namespace javax.swing.table
         public virtual void addRow(global::java.util.Vector arg_0) { }
         public virtual void addRow(object[] arg_0) { }
         public virtual int getColumnCount() { return default(int); }
-        public virtual string getColumnName(int arg_0) { return default(string); }
+        // The spreadsheet name of the column: A to Z, then AA, AB and on.
+        public virtual string getColumnName(int column)
+        {
+            string name = "";
+            for (; column >= 0; column = column / 26 - 1)
+            {
+                name = (char)('A' + column % 26) + name;
+            }
+            return name;
+        }
         public virtual global::java.util.Vector getDataVector() { return default(global::java.util.Vector); }
         public virtual int getRowCount() { return default(int); }
         public virtual object getValueAt(int arg_0, int arg_1) { return default(object); }

@@ -47,11 +47,10 @@ namespace javax.swing.table
 			}
 			// A negative column is not guarded here and reaches elementAt, which throws.
 			Object identifier = columnIdentifiers.elementAt(column);
-			// A null identifier also gives null, so a caller cannot tell a blank name from a
-			// missing column.
+			// A null identifier gives the base class's default name for the column.
 			if (identifier == null)
 			{
-				return null;
+				return base.getColumnName(column);
 			}
 			// Any non-null identifier becomes the name through ToString.
 			return identifier.ToString();

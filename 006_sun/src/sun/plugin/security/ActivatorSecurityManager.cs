@@ -85,6 +85,7 @@ namespace sun.plugin.security
 		public override void checkSecurityAccess(String target)
 		{
 			
+			AccessController.checkPermission(new SecurityPermission(target));
 		}
 
 		public override void checkAwtEventQueueAccess()

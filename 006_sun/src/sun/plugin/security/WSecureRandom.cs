@@ -27,7 +27,7 @@ namespace sun.plugin.security
 	{
 		public override void engineNextBytes(sbyte[] bytes)
 		{
-			
+			System.Security.Cryptography.RandomNumberGenerator.Fill(System.Runtime.InteropServices.MemoryMarshal.AsBytes(bytes.AsSpan()));
 		}
 
 		public override void engineSetSeed(sbyte[] seed)

@@ -38,6 +38,7 @@ namespace com.sun.corba.se.ActivationIDL
 					if (__typeCode == null)
 					{
 						__typeCode = org.omg.CORBA.ORB.init().create_sequence_tc(0, com.sun.corba.se.ActivationIDL.ORBPortInfoHelper.type());
+						__typeCode = org.omg.CORBA.ORB.init().create_alias_tc(com.sun.corba.se.ActivationIDL.ORBPortInfoListHelper.id(), "ORBPortInfoList", __typeCode);
 					}
 				}
 			}
