@@ -2,7 +2,7 @@ using System;
 
 namespace example
 {
-	// Compiles against the 006_sun library and calls into a few of its types.
+	// Compiles against the sun library and calls into a few of its types.
 	public static class Program
 	{
 		public static int Main()
