@@ -1,12 +1,81 @@
 namespace sun.awt.image
 {
-    partial class SunWritableRaster
+    public partial class SunWritableRaster : java.awt.image.WritableRaster
     {
-        public virtual int getDataOffset(int arg_0) { return default(int); }
-        public virtual int getPixelStride() { return default(int); }
-        public virtual int getScanlineStride() { return default(int); }
-        public virtual void putShortData(int arg_0, int arg_1, int arg_2, int arg_3, int arg_4, short[] arg_5) { }
-        public virtual void putShortData(int arg_0, int arg_1, int arg_2, int arg_3, short[] arg_4) { }
-        public virtual string toString() { return default(string); }
+        public override void setSamples(int x, int y, int width, int height, int band, double[] samples)
+        {
+        }
+
+        public override void setSamples(int x, int y, int width, int height, int band, float[] samples)
+        {
+        }
+
+        public override void setSamples(int x, int y, int width, int height, int band, int[] samples)
+        {
+        }
+
+        public override void setSample(int x, int y, int band, double sample)
+        {
+        }
+
+        public override void setSample(int x, int y, int band, float sample)
+        {
+        }
+
+        public override void setSample(int x, int y, int band, int sample)
+        {
+        }
+
+        public override void setPixels(int x, int y, int width, int height, double[] pixels)
+        {
+        }
+
+        public override void setPixels(int x, int y, int width, int height, float[] pixels)
+        {
+        }
+
+        public override void setPixels(int x, int y, int width, int height, int[] pixels)
+        {
+        }
+
+        public override void setPixel(int x, int y, double[] pixel)
+        {
+        }
+
+        public override void setPixel(int x, int y, float[] pixel)
+        {
+        }
+
+        public override void setPixel(int x, int y, int[] pixel)
+        {
+        }
+        public override void setRect(int deltaX, int deltaY, java.awt.image.Raster raster)
+        {
+        }
+        public override void setRect(java.awt.image.Raster raster)
+        {
+        }
+        public override void setDataElements(int x, int y, int width, int height, object data)
+        {
+        }
+        public override void setDataElements(int x, int y, java.awt.image.Raster raster)
+        {
+        }
+        public override void setDataElements(int x, int y, object data)
+        {
+        }
+        public override java.awt.image.DataBuffer getDataBuffer()
+        {
+            return default(java.awt.image.DataBuffer);
+        }
+        public override void notifyStolen()
+        {
+        }
+        public override void notifyChanged()
+        {
+        }
+        public override void setRasterListener(sun.awt.image.RasterListener listener)
+        {
+        }
     }
 }

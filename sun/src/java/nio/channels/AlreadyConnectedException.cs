@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class AlreadyConnectedException : java.lang.IllegalStateException
+	{
+		public AlreadyConnectedException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class CancelledKeyException : java.lang.IllegalStateException
+	{
+		public CancelledKeyException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class ClosedSelectorException : java.lang.IllegalStateException
+	{
+		public ClosedSelectorException()
+		{
+		}
+	}
+}

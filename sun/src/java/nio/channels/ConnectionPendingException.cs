@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class ConnectionPendingException : java.lang.IllegalStateException
+	{
+		public ConnectionPendingException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class IllegalBlockingModeException : java.lang.IllegalStateException
+	{
+		public IllegalBlockingModeException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class NoConnectionPendingException : java.lang.IllegalStateException
+	{
+		public NoConnectionPendingException()
+		{
+		}
+	}
+}

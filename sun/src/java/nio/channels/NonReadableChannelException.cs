@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class NonReadableChannelException : java.lang.IllegalStateException
+	{
+		public NonReadableChannelException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class NonWritableChannelException : java.lang.IllegalStateException
+	{
+		public NonWritableChannelException()
+		{
+		}
+	}
+}

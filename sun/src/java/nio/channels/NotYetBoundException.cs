@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class NotYetBoundException : java.lang.IllegalStateException
+	{
+		public NotYetBoundException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class NotYetConnectedException : java.lang.IllegalStateException
+	{
+		public NotYetConnectedException()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class OverlappingFileLockException : java.lang.IllegalStateException
+	{
+		public OverlappingFileLockException()
+		{
+		}
+	}
+}

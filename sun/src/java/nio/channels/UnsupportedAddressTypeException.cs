@@ -1,0 +1,9 @@
+namespace java.nio.channels
+{
+	public class UnsupportedAddressTypeException : java.lang.IllegalArgumentException
+	{
+		public UnsupportedAddressTypeException()
+		{
+		}
+	}
+}

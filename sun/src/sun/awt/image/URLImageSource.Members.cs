@@ -1,0 +1,7 @@
+namespace sun.awt.image
+{
+    partial class URLImageSource
+    {
+        protected URLImageSource() { }
+    }
+}
