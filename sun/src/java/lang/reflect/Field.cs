@@ -54,8 +54,7 @@ namespace java.lang.reflect {
         }
 
         public override char getChar(object obj) {
-            // new char() is '\0', the default char.
-            return new char();
+            return '\0';
         }
 
         public override sbyte getByte(object obj) {

@@ -13,14 +13,14 @@ namespace com.sun.media.sound
 			{
 				
 				// The single-byte read goes through the array read.
-				sbyte[] array = new sbyte[1];
+				sbyte[] oneByte = new sbyte[1];
 				// Any count other than exactly one, including 0, is reported as end of stream
 				// (-1).
-				if (read(array, 0, 1) == 1)
+				if (read(oneByte, 0, 1) == 1)
 				{
 					// The mask maps the signed byte to 0..255, so a data byte is never confused
 					// with -1. For example, (sbyte)-128 & 255 = 128.
-					return array[0] & 255;
+					return oneByte[0] & 255;
 				}
 				return -1;
 			}
@@ -77,13 +77,13 @@ namespace com.sun.media.sound
 			
 			// Both PCM encodings are offered for any source format, because sourceFormat is never
 			// inspected.
-			AudioFormat.Encoding[] array = new AudioFormat.Encoding[2]
+			AudioFormat.Encoding[] encodings = new AudioFormat.Encoding[2]
 			{
 				AudioFormat.Encoding.PCM_SIGNED,
 				AudioFormat.Encoding.PCM_UNSIGNED
 			};
-			AudioFormat.Encoding[] result = new AudioFormat.Encoding[array.Length];
-			Array.Copy(array, 0, result, 0, array.Length);
+			AudioFormat.Encoding[] result = new AudioFormat.Encoding[encodings.Length];
+			Array.Copy(encodings, 0, result, 0, encodings.Length);
 			return result;
 		}
 	}

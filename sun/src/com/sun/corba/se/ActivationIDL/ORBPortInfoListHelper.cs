@@ -7,9 +7,9 @@ namespace com.sun.corba.se.ActivationIDL
 		public static void write(org.omg.CORBA.portable.OutputStream @out, com.sun.corba.se.ActivationIDL.ORBPortInfo[] that)
 		{
 			@out.write_long(that.Length);
-			for (int i__ = 0; i__ < that.Length; i__++)
+			for (int _o1 = 0; _o1 < that.Length; _o1++)
 			{
-				com.sun.corba.se.ActivationIDL.ORBPortInfoHelper.write(@out, that[i__]);
+				com.sun.corba.se.ActivationIDL.ORBPortInfoHelper.write(@out, that[_o1]);
 			}
 		}
 		public static com.sun.corba.se.ActivationIDL.ORBPortInfo[] read(org.omg.CORBA.portable.InputStream @in)

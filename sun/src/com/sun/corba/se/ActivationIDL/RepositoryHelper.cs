@@ -26,7 +26,7 @@ namespace com.sun.corba.se.ActivationIDL
 
 			org.omg.CORBA.portable.Delegate @delegate = ((org.omg.CORBA.portable.ObjectImpl)obj)._get_delegate();
 			com.sun.corba.se.ActivationIDL._RepositoryStub stub = new com.sun.corba.se.ActivationIDL._RepositoryStub();
-			((org.omg.CORBA.portable.ObjectImpl)stub)._set_delegate(@delegate);
+			stub._set_delegate(@delegate);
 			return stub;
 		}
 
